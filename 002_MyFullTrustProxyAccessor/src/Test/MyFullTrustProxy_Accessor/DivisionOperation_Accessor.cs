@@ -16,6 +16,11 @@ namespace MyFullTrustProxy
                                  "MyFullTrustProxy.DivisionOperation");
         }
 
+        public DivisionOperation_Accessor()
+            : this(new PrivateObject(m_privateType.ReferencedType))
+        {
+        }
+
         public DivisionOperation_Accessor(PrivateObject a)
             : base(a)
         {

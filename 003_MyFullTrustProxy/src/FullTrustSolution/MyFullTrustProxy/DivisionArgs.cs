@@ -19,7 +19,7 @@ namespace MyFullTrustProxy
     {
         private int _divisor;
 
-        public DivisionArgs(int divisor, int dividend)
+        public DivisionArgs(int dividend, int divisor)
         {
             Divisor = divisor;
             Dividend = dividend;
