@@ -17,23 +17,19 @@ namespace MyFullTrustProxy
             // Initialize the custom division arguments from an object that is deserialized.
             DivisionArgs divArgs = args as DivisionArgs;
             // Return the division result to the remote client.
-            DivisionReturnValues returnValues = Divide(divArgs);
-
-            return returnValues;
+            return Divide(divArgs);
         }
 
         protected DivisionReturnValues Divide(DivisionArgs divArgs)
         {
-            int divisor = (int)divArgs.Divisor;
-            int dividend = (int)divArgs.Dividend;
+            int divisor = divArgs.Divisor;
+            int dividend = divArgs.Dividend;
 
             // Call Math.DivRem to do the divide operation.
             int remainder;
             int quotient = Math.DivRem(dividend, divisor, out remainder);
 
-            DivisionReturnValues result;
-
-            result = new DivisionReturnValues();
+            DivisionReturnValues result = new DivisionReturnValues();
             result.Quotient = quotient;
             result.Remainder = remainder;
 
