@@ -1,4 +1,3 @@
-using Microsoft.SharePoint.UserCode;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using MyFullTrustProxy;
 
@@ -22,8 +21,8 @@ namespace MyFullTrustProxyTest
             DivisionOperation_Accessor divisionOperation = new DivisionOperation_Accessor();
             DivisionArgs args = new DivisionArgs(10, 3);
             DivisionReturnValues target = divisionOperation.Divide(args);
-            Assert.AreEqual(target.Quotient, (int)3);
-            Assert.AreEqual(target.Remainder, (int)1);
+            Assert.AreEqual(target.Quotient, 3);
+            Assert.AreEqual(target.Remainder, 1);
         }
 
         [TestMethod]
@@ -31,14 +30,12 @@ namespace MyFullTrustProxyTest
         {
             DivisionOperation divisionOperation = new DivisionOperation();
             DivisionArgs args = new DivisionArgs(20, 5);
-            SPProxyOperationArgs proxyArgs = args; // Implicit cast
-
-            object retVal = ((SPProxyOperation)divisionOperation).Execute(proxyArgs);
+            object retVal = divisionOperation.Execute(args);
 
             DivisionReturnValues result = retVal as DivisionReturnValues;
 
-            Assert.AreEqual(result.Quotient, (int)4);
-            Assert.AreEqual(result.Remainder, (int)0);
+            Assert.AreEqual(result.Quotient, 4);
+            Assert.AreEqual(result.Remainder, 0);
         }
     }
 }
